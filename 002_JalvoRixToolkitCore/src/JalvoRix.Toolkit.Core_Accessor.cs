@@ -24,9 +24,9 @@ namespace JalvoRix.Toolkit.Core
         /// <summary>
         /// Initializes a new instance of the <see cref="Test_Accessor"/> class.
         /// </summary>
-        /// <param name="a">A.</param>
-        public Test_Accessor(PrivateObject a)
-            : base(a)
+        /// <param name="privateObject">The private object that wraps an instance of the shadowed type.</param>
+        public Test_Accessor(PrivateObject privateObject)
+            : base(privateObject)
         {
         }
 
@@ -45,13 +45,13 @@ namespace JalvoRix.Toolkit.Core
         /// <summary>
         /// Attaches the shadow.
         /// </summary>
-        /// <param name="a">A.</param>
+        /// <param name="target">The instance of the shadowed type.</param>
         /// <returns>The <see cref="Test_Accessor"/> object.</returns>
-        public static Test_Accessor AttachShadow(object a)
+        public static Test_Accessor AttachShadow(object target)
         {
             // The instance must be of the shadowed type, because PrivateObject binds later member
             // calls to m_privateType rather than the object's runtime type.
-            return new Test_Accessor(new PrivateObject(a, m_privateType));
+            return new Test_Accessor(new PrivateObject(target, m_privateType));
         }
     }
 }
